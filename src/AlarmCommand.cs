@@ -211,6 +211,102 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ni.com/VeriStand/WorkspaceMacro")]
+	public partial class AlarmCommandSetEnabledState : CommandItemBase
+	{	
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public bool Value;
+		/// <summary>
+		/// Allows <see cref="IMacroCmdVisitor" /> to visit this type.
+		/// </summary>
+		/// <param name="iVisitor"><see cref="IMacroCmdVisitor" />.</param>
+		/// <param name="cmd">A <see cref="CommandBase" />.</param>
+		public override Error Accept(IMacroCmdVisitor iVisitor, CommandBase cmd)
+		{
+			return iVisitor.VisitMacroCmd(cmd as AlarmCommand, this);
+		}
+		
+		#region public_methods
+
+		/// <summary>
+		/// Get a string that represent the command text.
+		/// </summary>
+		/// <returns>Text string.</returns>
+		public string CmdText()
+		{
+			return string.Format("SetEnabledState({0})", this.Value);
+		}
+		
+		#endregion
+	}
+
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ni.com/VeriStand/WorkspaceMacro")]
+	public partial class AlarmCommandSetMode : CommandItemBase
+	{	
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public byte Value;
+		/// <summary>
+		/// Allows <see cref="IMacroCmdVisitor" /> to visit this type.
+		/// </summary>
+		/// <param name="iVisitor"><see cref="IMacroCmdVisitor" />.</param>
+		/// <param name="cmd">A <see cref="CommandBase" />.</param>
+		public override Error Accept(IMacroCmdVisitor iVisitor, CommandBase cmd)
+		{
+			return iVisitor.VisitMacroCmd(cmd as AlarmCommand, this);
+		}
+		
+		#region public_methods
+
+		/// <summary>
+		/// Get a string that represent the command text.
+		/// </summary>
+		/// <returns>Text string.</returns>
+		public string CmdText()
+		{
+			return string.Format("SetMode({0})", this.Value);
+		}
+		
+		#endregion
+	}
+
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ni.com/VeriStand/WorkspaceMacro")]
+	public partial class AlarmCommandSetDataWatch
+	{	
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string ChannelName;
+
+		#region public_methods
+
+		/// <summary>
+		/// Get a string that represent the data of the component.
+		/// </summary>
+		/// <param name="prefix">String prepended to the front of the command text</param>
+		/// <returns>Text string.</returns>
+		public string CmdText(string prefix)
+		{
+			return prefix + "WatchChannelName=\"" + this.ChannelName + "\"";
+		}
+		#endregion
+	}
+
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ni.com/VeriStand/WorkspaceMacro")]
 	public partial class AlarmCommandSetDataHighLimit
 	{	
 		/// <remarks/>
@@ -287,6 +383,90 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 			}
 
 			return text;
+		}
+		#endregion
+	}
+
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ni.com/VeriStand/WorkspaceMacro")]
+	public partial class AlarmCommandSetDataDelay
+	{	
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public double Duration;
+
+		#region public_methods
+
+		/// <summary>
+		/// Get a string that represent the data of the component.
+		/// </summary>
+		/// <param name="prefix">String prepended to the front of the command text</param>
+		/// <returns>Text string.</returns>
+		public string CmdText(string prefix)
+		{
+			return string.Format(prefix + "DelayDuration={0}", this.Duration);
+		}
+		#endregion
+	}
+
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ni.com/VeriStand/WorkspaceMacro")]
+	public partial class AlarmCommandSetDataTrip
+	{	
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public double Value;
+
+		#region public_methods
+
+		/// <summary>
+		/// Get a string that represent the data of the component.
+		/// </summary>
+		/// <param name="prefix">String prepended to the front of the command text</param>
+		/// <returns>Text string.</returns>
+		public string CmdText(string prefix)
+		{
+			return string.Format(prefix + "Trip={0}", this.Value);
+		}
+		#endregion
+	}
+
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ni.com/VeriStand/WorkspaceMacro")]
+	public partial class AlarmCommandSetDataProcedure
+	{	
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string Name;
+
+		#region public_methods
+
+		/// <summary>
+		/// Get a string that represent the data of the component.
+		/// </summary>
+		/// <param name="prefix">String prepended to the front of the command text</param>
+		/// <returns>Text string.</returns>
+		public string CmdText(string prefix)
+		{
+			// An empty name means the alarm has no procedure.
+			if (this.Name.Length > 0)
+			{
+				return prefix + "ProcedureName=\"" + this.Name + "\"";
+			}
+
+			return string.Empty;
 		}
 		#endregion
 	}

@@ -122,6 +122,109 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ni.com/VeriStand/WorkspaceMacro")]
+	public partial class ChannelFaultCommandClearAllFaults : CommandItemBase
+	{	
+		/// <summary>
+		/// Allows <see cref="IMacroCmdVisitor" /> to visit this type.
+		/// </summary>
+		/// <param name="iVisitor"><see cref="IMacroCmdVisitor" />.</param>
+		/// <param name="cmd">A <see cref="CommandBase" />.</param>
+		public override Error Accept(IMacroCmdVisitor iVisitor, CommandBase cmd)
+		{
+			return iVisitor.VisitMacroCmd(cmd as ChannelFaultCommand, this);
+		}
+		
+		#region public_methods
+
+		/// <summary>
+		/// Get a string that represent the command text.
+		/// </summary>
+		/// <returns>Text string.</returns>
+		public string CmdText()
+		{
+			return "ClearAllFaults()";
+		}
+		
+		#endregion
+	}
+
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ni.com/VeriStand/WorkspaceMacro")]
+	public partial class ChannelFaultCommandClearFault : CommandItemBase
+	{	
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string ChannelName;
+		/// <summary>
+		/// Allows <see cref="IMacroCmdVisitor" /> to visit this type.
+		/// </summary>
+		/// <param name="iVisitor"><see cref="IMacroCmdVisitor" />.</param>
+		/// <param name="cmd">A <see cref="CommandBase" />.</param>
+		public override Error Accept(IMacroCmdVisitor iVisitor, CommandBase cmd)
+		{
+			return iVisitor.VisitMacroCmd(cmd as ChannelFaultCommand, this);
+		}
+		
+		#region public_methods
+
+		/// <summary>
+		/// Get a string that represent the command text.
+		/// </summary>
+		/// <returns>Text string.</returns>
+		public string CmdText()
+		{
+			return "ClearFault(\"" + this.ChannelName + "\")";
+		}
+		
+		#endregion
+	}
+
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ni.com/VeriStand/WorkspaceMacro")]
+	public partial class ChannelFaultCommandClearMultipleFaults : CommandItemBase
+	{	
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute("ChannelNames")]
+		public string[] ChannelNames;
+		/// <summary>
+		/// Allows <see cref="IMacroCmdVisitor" /> to visit this type.
+		/// </summary>
+		/// <param name="iVisitor"><see cref="IMacroCmdVisitor" />.</param>
+		/// <param name="cmd">A <see cref="CommandBase" />.</param>
+		public override Error Accept(IMacroCmdVisitor iVisitor, CommandBase cmd)
+		{
+			return iVisitor.VisitMacroCmd(cmd as ChannelFaultCommand, this);
+		}
+		
+		#region public_methods
+
+		/// <summary>
+		/// Get a string that represent the command text.
+		/// </summary>
+		/// <returns>Text string.</returns>
+		public string CmdText()
+		{
+			string names = this.ChannelNames == null ? string.Empty : string.Join("\", \"", this.ChannelNames);
+			return "ClearMultipleFaults(\"" + names + "\")";
+		}
+		
+		#endregion
+	}
+
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ni.com/VeriStand/WorkspaceMacro")]
 	public partial class ChannelFaultCommandSetFaultValue : CommandItemBase
 	{	
 		/// <remarks/>
