@@ -79,7 +79,6 @@ namespace NationalInstruments.VeriStand.Internal
 			}
 			catch (Exception ex)
 			{
-				result = null;
 				error = Describe(ex);
 				return false;
 			}
