@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml;
-using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace NationalInstruments.VeriStand.Internal
