@@ -332,7 +332,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		{
 			string text = string.Empty;
 			
-			text = string.Format(prefix + "HighLimitIsConstant={0}, HighLimit={1}", this.IsConstant, this.Value);
+			text = string.Format(System.Globalization.CultureInfo.InvariantCulture, prefix + "HighLimitIsConstant={0}, HighLimit={1}", this.IsConstant, this.Value);
 
 			if (this.ChannelName.Length > 0)
 			{
@@ -375,7 +375,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		{
 			string text = string.Empty;
 
-			text = string.Format(prefix + "LowLimitIsConstant={0}, LowLimit={1}", this.IsConstant, this.Value);
+			text = string.Format(System.Globalization.CultureInfo.InvariantCulture, prefix + "LowLimitIsConstant={0}, LowLimit={1}", this.IsConstant, this.Value);
 
 			if (this.ChannelName.Length > 0)
 			{
@@ -408,7 +408,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		/// <returns>Text string.</returns>
 		public string CmdText(string prefix)
 		{
-			return string.Format(prefix + "DelayDuration={0}", this.Duration);
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture, prefix + "DelayDuration={0}", this.Duration);
 		}
 		#endregion
 	}
@@ -434,7 +434,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		/// <returns>Text string.</returns>
 		public string CmdText(string prefix)
 		{
-			return string.Format(prefix + "Trip={0}", this.Value);
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture, prefix + "Trip={0}", this.Value);
 		}
 		#endregion
 	}

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using NationalInstruments.VeriStand;
 using NationalInstruments.VeriStand.WorkspaceMacro;
@@ -133,6 +134,25 @@ namespace WorkspaceMacro.Tests
 			Assert.True(Macro.DeserializeFrom(path, _schema, out loaded, out error), error);
 
 			Assert.Equal(new GenMacroCmdTable(macro).GetCommandLines(), new GenMacroCmdTable(loaded).GetCommandLines());
+		}
+
+		[Fact]
+		public void AlarmNumbersIgnoreTheCurrentCulture()
+		{
+			CultureInfo saved = CultureInfo.CurrentCulture;
+			CultureInfo decimalComma = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+			decimalComma.NumberFormat.NumberDecimalSeparator = ",";
+			CultureInfo.CurrentCulture = decimalComma;
+			try
+			{
+				Assert.Equal("Alarm(\"A\",\"B\").SetData(WatchChannelName=\"W\", HighLimitIsConstant=True, HighLimit=1.5, "
+					+ "LowLimitIsConstant=True, LowLimit=0.5, DelayDuration=2.5, Trip=3.5, Priority=0, State=0, Mode=0)",
+					Line(AlarmCommand.SetData("A", "B", 2.5, "", 1.5, true, "", 0.5, true, 0, 0, 0, "", 3.5, "W")));
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = saved;
+			}
 		}
 
 		[Fact]
