@@ -39,7 +39,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 			set
 			{
 				Items = new List<CommandBase>();
-				for (int i = 0; i < value.Length; ++i)
+				for (int i = 0; value != null && i < value.Length; ++i)
 				{
 					Items.Add(value[i]);
 				}

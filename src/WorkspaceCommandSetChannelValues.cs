@@ -34,7 +34,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 			set
 			{
 				Channels = new List<ChannelType>();
-				for (int i = 0; i < value.Length; i++)
+				for (int i = 0; value != null && i < value.Length; i++)
 					Channels.Add(value[i]);
 			}
 		}

@@ -35,7 +35,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 			set
 			{
 				Parameters = new List<ParameterType>();
-				for (int i = 0; i < value.Length; i++)
+				for (int i = 0; value != null && i < value.Length; i++)
 					Parameters.Add(value[i]);
 			}
 		}

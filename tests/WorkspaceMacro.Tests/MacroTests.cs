@@ -156,6 +156,23 @@ namespace WorkspaceMacro.Tests
 		}
 
 		[Fact]
+		public void EmptyListsLoadBack()
+		{
+			Macro[] macros = { new Macro(), Record(WorkspaceCommand.SetMultipleChannelValues(new string[0], new double[0]),
+				ModelManagerCommand.SetMultipleParameterValues("T", new string[0], new double[0])) };
+			string path = Path.Combine(_folder, "empty.xml");
+			string error;
+			Macro loaded;
+
+			foreach (Macro macro in macros)
+			{
+				Assert.True(macro.SerializeTo(path, out error), error);
+				Assert.True(Macro.DeserializeFrom(path, _schema, out loaded, out error), error);
+				Assert.Equal(new GenMacroCmdTable(macro).GetCommandLines(), new GenMacroCmdTable(loaded).GetCommandLines());
+			}
+		}
+
+		[Fact]
 		public void LoadChecksTheFileAgainstTheSchema()
 		{
 			const string clearAll = "<ChannelFault RelativeTime=\"1.5\"><ClearAllFaults/></ChannelFault>";
