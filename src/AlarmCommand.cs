@@ -330,9 +330,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		/// <returns>Text string.</returns>
 		public string CmdText(string prefix)
 		{
-			string text = string.Empty;
-			
-			text = string.Format(System.Globalization.CultureInfo.InvariantCulture, prefix + "HighLimitIsConstant={0}, HighLimit={1}", this.IsConstant, this.Value);
+			string text = string.Format(System.Globalization.CultureInfo.InvariantCulture, prefix + "HighLimitIsConstant={0}, HighLimit={1}", this.IsConstant, this.Value);
 
 			if (this.ChannelName.Length > 0)
 			{
@@ -373,9 +371,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		/// <returns>Text string.</returns>
 		public string CmdText(string prefix)
 		{
-			string text = string.Empty;
-
-			text = string.Format(System.Globalization.CultureInfo.InvariantCulture, prefix + "LowLimitIsConstant={0}, LowLimit={1}", this.IsConstant, this.Value);
+			string text = string.Format(System.Globalization.CultureInfo.InvariantCulture, prefix + "LowLimitIsConstant={0}, LowLimit={1}", this.IsConstant, this.Value);
 
 			if (this.ChannelName.Length > 0)
 			{

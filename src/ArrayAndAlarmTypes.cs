@@ -49,10 +49,8 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 				string[] rows = value.Split(rowSeparator);
 				string[] tokens = rows[0].Split(tokenSeparator);
 
-				nRows = new UInt32();
 				nRows = Convert.ToUInt32(rows.Length);
 
-				nCols = new UInt32();
 				nCols = Convert.ToUInt32(tokens.Length);
 
 				Data = new Double[nRows * nCols];
@@ -144,7 +142,6 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 				char[] tokenSeparator = { (isRowVector) ? ',' : ';' }; // Token separator is comma for a row vector, semicolon otherwise
 				string[] tokens = value.Split(tokenSeparator);
 
-				nElems = new UInt32();
 				nElems = Convert.ToUInt32(tokens.Length);
 
 				Data = new Double[nElems];

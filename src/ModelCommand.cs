@@ -46,7 +46,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 			Target = null;
 			Path = null;
 			Item = null;
-			RelativeTime = (Double)0;
+			RelativeTime = 0;
 		}
 
 		/// <summary>
@@ -57,7 +57,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 			Target = target;
 			Path = modelPath;
 			Item = method;
-			RelativeTime = (Double)0;
+			RelativeTime = 0;
 		}
 
 		public override Error Accept(IMacroCmdVisitor iVisitor)

@@ -29,7 +29,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		private ModelManagerCommand()
 		{
 			Item = null;
-			RelativeTime = (Double)0;
+			RelativeTime = 0;
 		}
 
 		/// <summary>
@@ -38,7 +38,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		public ModelManagerCommand(Object method)
 		{
 			Item = method;
-			RelativeTime = (Double)0;
+			RelativeTime = 0;
 		}
 
 		public override Error Accept(IMacroCmdVisitor iVisitor)
@@ -66,8 +66,8 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 
 				int dim = data[i].Dim != null ? data[i].Dim.Length : 0;
 
-				UInt32 rows = (dim >= 1) ? (UInt32)data[i].Dim[0] : (UInt32)1;
-				UInt32 cols = (dim >= 2) ? (UInt32)data[i].Dim[1] : (UInt32)1;
+				UInt32 rows = (dim >= 1) ? (UInt32)data[i].Dim[0] : 1;
+				UInt32 cols = (dim >= 2) ? (UInt32)data[i].Dim[1] : 1;
 
 				if (rows == 1 || cols == 1)
 					dim = 1;
@@ -88,7 +88,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 						vec.isRowVector = (rows == 1);
 						pData[i].Item = vec;
 						pData[i].ValueSpecified = false;
-						pData[i].Value = (Double)0;
+						pData[i].Value = 0;
 						break;
 					case 2: // Matrix
 						Matrix mat = new Matrix();
@@ -97,7 +97,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 						mat.nCols = cols;
 						pData[i].Item = mat;
 						pData[i].ValueSpecified = false;
-						pData[i].Value = (Double)0;
+						pData[i].Value = 0;
 						break;
 					default:
 						return null;
@@ -174,7 +174,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 			pData[0] = new ParameterType();
 			pData[0].Item = vec;
 			pData[0].Name = parName;
-			pData[0].Value = (Double)0;
+			pData[0].Value = 0;
 			pData[0].ValueSpecified = false;
 
 			ModelManagerCommandSetParameterValues va = new ModelManagerCommandSetParameterValues(target);

@@ -28,7 +28,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		private WorkspaceCommand()
 		{
 			Item = null;
-			RelativeTime = (Double)0;
+			RelativeTime = 0;
 		}
 
 		/// <summary>
@@ -37,7 +37,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		public WorkspaceCommand(Object method)
 		{
 			Item = method;
-			RelativeTime = (Double)0;
+			RelativeTime = 0;
 		}
 
 		public override Error Accept(IMacroCmdVisitor iVisitor)
@@ -64,8 +64,8 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 
 				int dim = data[i].Dim != null ? data[i].Dim.Length : 0;
 
-				UInt32 rows = (dim >= 1) ? (UInt32)data[i].Dim[0] : (UInt32)1;
-				UInt32 cols = (dim >= 2) ? (UInt32)data[i].Dim[1] : (UInt32)1;
+				UInt32 rows = (dim >= 1) ? (UInt32)data[i].Dim[0] : 1;
+				UInt32 cols = (dim >= 2) ? (UInt32)data[i].Dim[1] : 1;
 
 				if (rows == 1 || cols == 1)
 					dim = 1;
@@ -86,7 +86,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 						vec.isRowVector = (rows == 1);
 						chanData[i].Item = vec;
 						chanData[i].ValueSpecified = false;
-						chanData[i].Value = (Double)0;
+						chanData[i].Value = 0;
 						break;
 					case 2: // Matrix
 						Matrix mat = new Matrix();
@@ -95,7 +95,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 						mat.nCols = cols;
 						chanData[i].Item = mat;
 						chanData[i].ValueSpecified = false;
-						chanData[i].Value = (Double)0;
+						chanData[i].Value = 0;
 						break;
 					default:
 						return null;
@@ -168,7 +168,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 			chanData[0] = new ChannelType();
 			chanData[0].Item = vec;
 			chanData[0].Name = chanName;
-			chanData[0].Value = (Double)0;
+			chanData[0].Value = 0;
 			chanData[0].ValueSpecified = false;
 
 			WorkspaceCommandSetChannelValues va = new WorkspaceCommandSetChannelValues();
