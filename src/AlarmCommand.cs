@@ -196,10 +196,9 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		/// <returns>Text string.</returns>
 		public string CmdText()
 		{
-			string text = "SetData(" + this.Watch.CmdText(string.Empty) + this.HighLimit.CmdText(", ") + this.LowLimit.CmdText(", ")
+			return "SetData(" + this.Watch.CmdText(string.Empty) + this.HighLimit.CmdText(", ") + this.LowLimit.CmdText(", ")
 				+ this.Delay.CmdText(", ") + this.Trip.CmdText(", ") + this.Procedure.CmdText(", ")
 				+ this.Alarm.CmdText(", ") + ")" ;
-			return text;
 		}
 		
 		#endregion
@@ -496,9 +495,8 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		/// <returns>Text string.</returns>
 		public string CmdText(string prefix)
 		{
-			string text = string.Format(prefix + "Priority={0}, State={1}, Mode={2}", (uint)this.Priority,
+			return string.Format(prefix + "Priority={0}, State={1}, Mode={2}", (uint)this.Priority,
 				(uint)this.State, (uint)this.Mode);
-			return text;
 		}
 		#endregion
 	}

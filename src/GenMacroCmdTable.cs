@@ -52,7 +52,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
                 // The returned error is ignored and a line is collected even when a visit fails; a
                 // command that never reaches a visit method leaves its slot at the default (0
                 // seconds, null text).
-                Error error = command.Accept(this);
+                command.Accept(this);
             }
 
             CommandLineInfo[] arr = _commandLines;

@@ -49,9 +49,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		/// <returns>true if the object is valid according to the schema. false otherwise.</returns>
 		public Boolean SerializeTo(String filepath, out String error)
 		{
-			error = String.Empty;
-			Boolean result = _xmlSerializer.SerializeTo(filepath, this, out error);
-			return result;
+			return _xmlSerializer.SerializeTo(filepath, this, out error);
 		}
 		#endregion
 		#region DeserializeFrom
@@ -78,9 +76,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 			}
 
 			bool oldVersion;
-			bool success = _xmlSerializer.DeserializeFrom(filepath, schemapath, "Version", new XMLVersionInfo[] { },new string[]{}, out oldVersion, out result, out error);
-
-			return success;
+			return _xmlSerializer.DeserializeFrom(filepath, schemapath, "Version", new XMLVersionInfo[] { },new string[]{}, out oldVersion, out result, out error);
 		}
 		#endregion /* DeserializeFrom */
 

@@ -62,8 +62,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 
 		public override Error Accept(IMacroCmdVisitor iVisitor)
 		{
-			Error err = (Item as CommandItemBase).Accept(iVisitor, this);
-			return err;
+			return (Item as CommandItemBase).Accept(iVisitor, this);
 		}
 
 		/// <summary>

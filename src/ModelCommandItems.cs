@@ -26,8 +26,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 
 		public override Error Accept(IMacroCmdVisitor iVisitor, CommandBase cmd)
 		{
-			Error err = iVisitor.VisitMacroCmd(cmd as ModelCommand, this);
-			return err;
+			return iVisitor.VisitMacroCmd(cmd as ModelCommand, this);
 		}
 
 		/// <summary>
@@ -36,9 +35,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		/// <returns>Returns the command string.</returns>
 		public String CmdText()
 		{
-			String text = String.Format("SetExecutionState({0})", State);
-
-			return text;
+			return String.Format("SetExecutionState({0})", State);
 		}
 	}
 	#endregion
@@ -62,8 +59,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 
 		public override Error Accept(IMacroCmdVisitor iVisitor, CommandBase cmd)
 		{
-			Error err = iVisitor.VisitMacroCmd(cmd as ModelCommand, this);
-			return err;
+			return iVisitor.VisitMacroCmd(cmd as ModelCommand, this);
 		}
 
 		/// <summary>
@@ -72,9 +68,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		/// <returns>Returns the command string.</returns>
 		public String CmdText()
 		{
-			String text = "SaveState(\"" + Filename + "\")";
-
-			return text;
+			return "SaveState(\"" + Filename + "\")";
 		}
 	}
 	#endregion
@@ -98,8 +92,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 
 		public override Error Accept(IMacroCmdVisitor iVisitor, CommandBase cmd)
 		{
-			Error err = iVisitor.VisitMacroCmd(cmd as ModelCommand, this);
-			return err;
+			return iVisitor.VisitMacroCmd(cmd as ModelCommand, this);
 		}
 
 		/// <summary>
@@ -108,9 +101,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		/// <returns>Returns the command string.</returns>
 		public String CmdText()
 		{
-			String text = "RestoreState(\"" + Filename + "\")";
-
-			return text;
+			return "RestoreState(\"" + Filename + "\")";
 		}
 	}
 	#endregion

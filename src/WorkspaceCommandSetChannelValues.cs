@@ -47,8 +47,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 
 		public override Error Accept(IMacroCmdVisitor iVisitor, CommandBase cmd)
 		{
-			Error err = iVisitor.VisitMacroCmd(cmd as WorkspaceCommand, this);
-			return err;
+			return iVisitor.VisitMacroCmd(cmd as WorkspaceCommand, this);
 		}
 
 		/// <summary>

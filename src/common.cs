@@ -67,8 +67,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 
 		public override Error Accept(IMacroCmdVisitor iVisitor, CommandBase cmd)
 		{
-			Error err = iVisitor.VisitMacroCmd(cmd as ModelManagerCommand, this);
-			return err;
+			return iVisitor.VisitMacroCmd(cmd as ModelManagerCommand, this);
 		}
 
 		/// <summary>
