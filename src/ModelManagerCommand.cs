@@ -55,7 +55,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		/// <returns>Returns the command object.</returns>
 		public static CommandBase SetParameterValues(String target, String[] parNames, DataArray[] data)
 		{
-			ModelManagerCommandSetParameterValues va = new ModelManagerCommandSetParameterValues(target);
+			ModelManagerCommandSetParameterValues args = new ModelManagerCommandSetParameterValues(target);
 			ParameterType[] pData = new ParameterType[parNames.Length];
 
 			for (int i = 0; i < parNames.Length; i++)
@@ -103,8 +103,8 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 				}
 			}
 
-			va.ParametersProperty = pData;
-			return new ModelManagerCommand(va);
+			args.ParametersProperty = pData;
+			return new ModelManagerCommand(args);
 		}
 		/// <summary>
 		/// Creates a SetParameterValues command.
@@ -124,9 +124,9 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 			pData[0].Value = value;
 			pData[0].ValueSpecified = true;
 
-			ModelManagerCommandSetParameterValues va = new ModelManagerCommandSetParameterValues(target);
-			va.ParametersProperty = pData;
-			return new ModelManagerCommand(va);
+			ModelManagerCommandSetParameterValues args = new ModelManagerCommandSetParameterValues(target);
+			args.ParametersProperty = pData;
+			return new ModelManagerCommand(args);
 		}
 
 		/// <summary>
@@ -149,9 +149,9 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 				pData[i].ValueSpecified = true;
 			}
 
-			ModelManagerCommandSetParameterValues va = new ModelManagerCommandSetParameterValues(target);
-			va.ParametersProperty = pData;
-			return new ModelManagerCommand(va);
+			ModelManagerCommandSetParameterValues args = new ModelManagerCommandSetParameterValues(target);
+			args.ParametersProperty = pData;
+			return new ModelManagerCommand(args);
 		}
 
 		/// <summary>
@@ -176,9 +176,9 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 			pData[0].Value = 0;
 			pData[0].ValueSpecified = false;
 
-			ModelManagerCommandSetParameterValues va = new ModelManagerCommandSetParameterValues(target);
-			va.ParametersProperty = pData;
-			return new ModelManagerCommand(va);
+			ModelManagerCommandSetParameterValues args = new ModelManagerCommandSetParameterValues(target);
+			args.ParametersProperty = pData;
+			return new ModelManagerCommand(args);
 		}
 	}
 	#endregion

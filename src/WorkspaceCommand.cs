@@ -53,7 +53,7 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		/// <returns>Returns the command object.</returns>
 		public static CommandBase SetChannelValues(String[] chanNames, DataArray[] data)
 		{
-			WorkspaceCommandSetChannelValues va = new WorkspaceCommandSetChannelValues();
+			WorkspaceCommandSetChannelValues args = new WorkspaceCommandSetChannelValues();
 			ChannelType[] chanData = new ChannelType[chanNames.Length];
 
 			for (int i = 0; i < chanNames.Length; i++)
@@ -101,8 +101,8 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 				}
 			}
 
-			va.ChannelsProperty = chanData;
-			return new WorkspaceCommand(va);
+			args.ChannelsProperty = chanData;
+			return new WorkspaceCommand(args);
 		}
 		/// <summary>
 		/// Creates a SetChannelValues command.
@@ -120,9 +120,9 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 			chanData[0].Value = value;
 			chanData[0].ValueSpecified = true;
 
-			WorkspaceCommandSetChannelValues va = new WorkspaceCommandSetChannelValues();
-			va.ChannelsProperty = chanData;
-			return new WorkspaceCommand(va);
+			WorkspaceCommandSetChannelValues args = new WorkspaceCommandSetChannelValues();
+			args.ChannelsProperty = chanData;
+			return new WorkspaceCommand(args);
 		}
 
 		/// <summary>
@@ -144,9 +144,9 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 				chanData[i].ValueSpecified = true;
 			}
 
-			WorkspaceCommandSetChannelValues va = new WorkspaceCommandSetChannelValues();
-			va.ChannelsProperty = chanData;
-			return new WorkspaceCommand(va);
+			WorkspaceCommandSetChannelValues args = new WorkspaceCommandSetChannelValues();
+			args.ChannelsProperty = chanData;
+			return new WorkspaceCommand(args);
 		}
 
 		/// <summary>
@@ -170,9 +170,9 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 			chanData[0].Value = 0;
 			chanData[0].ValueSpecified = false;
 
-			WorkspaceCommandSetChannelValues va = new WorkspaceCommandSetChannelValues();
-			va.ChannelsProperty = chanData;
-			return new WorkspaceCommand(va);
+			WorkspaceCommandSetChannelValues args = new WorkspaceCommandSetChannelValues();
+			args.ChannelsProperty = chanData;
+			return new WorkspaceCommand(args);
 		}
 	}
 	#endregion

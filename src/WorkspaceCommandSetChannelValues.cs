@@ -26,10 +26,10 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		{
 			get
 			{
-				ChannelType[] allCommands = new ChannelType[Channels.Count];
+				ChannelType[] allChannels = new ChannelType[Channels.Count];
 				for (int i = 0; i < Channels.Count; i++)
-					allCommands[i] = Channels[i];
-				return allCommands;
+					allChannels[i] = Channels[i];
+				return allChannels;
 			}
 			set
 			{

@@ -27,10 +27,10 @@ namespace NationalInstruments.VeriStand.WorkspaceMacro
 		{
 			get
 			{
-				ParameterType[] allCommands = new ParameterType[Parameters.Count];
+				ParameterType[] allParameters = new ParameterType[Parameters.Count];
 				for (int i = 0; i < Parameters.Count; i++)
-					allCommands[i] = Parameters[i];
-				return allCommands;
+					allParameters[i] = Parameters[i];
+				return allParameters;
 			}
 			set
 			{
